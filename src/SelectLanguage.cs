@@ -40,7 +40,7 @@ namespace M600FactoryTool
 		
 				// If the key is missing or any step throws, the caller gets an empty string
 				// instead of an exception.
-				Language = _manager.GetString(strId, _cultureInfo);
+				Language = _manager.GetString(strId, _cultureInfo) ?? "";
 
 			}
 			catch (Exception) { Language = ""; }
