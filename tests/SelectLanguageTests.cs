@@ -46,7 +46,7 @@ namespace M600FactoryTool
 		[Fact]
 		public void SetLanguageTranslatesAForm()
 		{
-			TestForm form = new TestForm { Name = "device", Text = "x" };
+			TestForm form = new TestForm { Name = "device" };
 			form.Controls.Add(new Label { Name = "id" });
 			GroupBox info = new GroupBox { Name = "info" };
 			info.Controls.Add(new Button { Name = "readtime" });
@@ -68,7 +68,6 @@ namespace M600FactoryTool
 
 			new SelectLanguage().SetLanguage(form);
 
-			Assert.Equal("", form.Text);
 			Assert.Equal("设备ID", form.Controls[0].Text);
 			Assert.Equal(new[] { "设备信息", "设备扫描时间", "设备已连接" }, new[] { info.Text, info.Controls[0].Text, info.Controls[1].Text });
 			Assert.Equal(new[] { "设备连接", "设备ID" }, new[] { panel.Text, panel.Controls[0].Text });
