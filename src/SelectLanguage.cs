@@ -61,7 +61,6 @@ namespace M600FactoryTool
 				control.Text = getMsg(control.Name);
 			}
 
-			string strControl = "";
 			try
 			{
 				//对窗口中所有控件均进行配置
@@ -70,7 +69,6 @@ namespace M600FactoryTool
 					// A control whose name contains "_nlx" after its first character keeps its
 					// designer text, and its children are not visited.
 					if (control.Controls[i].Name.IndexOf("_nlx") > 0) continue;
-					strControl = control.Controls[i].Name;
 					switch (control.Controls[i].GetType().Name)
 					{
 						case "Label":
