@@ -28,7 +28,7 @@ namespace M600FactoryTool
 		//获取语言编号对应的字符串(多国语言配置更改)
 		public string getMsg(string strId)
 		{
-			string Language = "";
+			string msg = "";
 			try
 			{
 				ResourceManager _manager = GetCurrentCulture();
@@ -40,12 +40,12 @@ namespace M600FactoryTool
 		
 				// If the key is missing or any step throws, the caller gets an empty string
 				// instead of an exception.
-				Language = _manager.GetString(strId, _cultureInfo) ?? "";
+				msg = _manager.GetString(strId, _cultureInfo) ?? "";
 
 			}
-			catch (Exception) { Language = ""; }
+			catch (Exception) { msg = ""; }
 
-			return Language;
+			return msg;
 		}
 
 		//更改选中窗体语言
